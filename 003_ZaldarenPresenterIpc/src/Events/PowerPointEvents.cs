@@ -1,0 +1,65 @@
+using System;
+using Microsoft.Office.Interop.PowerPoint;
+
+namespace Zaldaren.Presenter.Ipc.Events
+{
+    public class PowerPointEvents
+    {
+        /// <summary>
+        /// Raised with EventArgs.Empty whenever show, window or document state changes; subscribers
+        /// should rebuild their hooks rather than patch them.
+        /// </summary>
+        public event EventHandler HooksInvalidated;
+
+        private void applicaton_SlideShowEnd(Presentation Pres)
+        {
+            NotifyHooksInvalidated();
+        }
+
+        private void applicaton_SlideShowBegin(SlideShowWindow Wn)
+        {
+            NotifyHooksInvalidated();
+        }
+
+        private void applicaton_PresentationClose(Presentation Pres)
+        {
+            NotifyHooksInvalidated();
+        }
+
+        /// <summary>
+        /// Presentations opened without a window have nothing to hook, so no notice is raised for
+        /// them.
+        /// </summary>
+        private void applicaton_AfterPresentationOpen(Presentation Pres)
+        {
+            if (Pres.Windows.Count > 0)
+            {
+                NotifyHooksInvalidated();
+            }
+        }
+
+        private void applicaton_AfterNewPresentation(Presentation Pres)
+        {
+            if (Pres.Windows.Count > 0)
+            {
+                NotifyHooksInvalidated();
+            }
+        }
+
+        private void applicaton_WindowActivate(Presentation Pres, DocumentWindow Wn)
+        {
+            NotifyHooksInvalidated();
+        }
+
+        /// <summary>
+        /// Raises nothing when no handler is subscribed, avoiding a NullReferenceException.
+        /// </summary>
+        private void NotifyHooksInvalidated()
+        {
+            if (HooksInvalidated != null)
+            {
+                HooksInvalidated(this, EventArgs.Empty);
+            }
+        }
+    }
+}
