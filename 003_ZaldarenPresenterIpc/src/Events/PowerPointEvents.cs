@@ -11,6 +11,19 @@ namespace Zaldaren.Presenter.Ipc.Events
         /// </summary>
         public event EventHandler HooksInvalidated;
 
+        /// <summary>
+        /// Subscribes to the application events after which the hooked windows may have changed.
+        /// </summary>
+        public PowerPointEvents(Application application)
+        {
+            application.SlideShowEnd += applicaton_SlideShowEnd;
+            application.SlideShowBegin += applicaton_SlideShowBegin;
+            application.PresentationClose += applicaton_PresentationClose;
+            application.AfterPresentationOpen += applicaton_AfterPresentationOpen;
+            application.AfterNewPresentation += applicaton_AfterNewPresentation;
+            application.WindowActivate += applicaton_WindowActivate;
+        }
+
         private void applicaton_SlideShowEnd(Presentation Pres)
         {
             NotifyHooksInvalidated();

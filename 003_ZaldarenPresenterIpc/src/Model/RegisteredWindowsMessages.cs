@@ -467,6 +467,38 @@ namespace Zaldaren.Presenter.Ipc.Model
         /// The full identifier for the notification message.
         /// </summary>
         private const String MSG_NOTIFICATION = MSG_NAME_PREFIX + "Notification";
+        /// <summary>
+        /// The full identifier for the export selected slides
+        /// "Ok" button.
+        /// </summary>
+        private const String MSG_EXPORT_SELECTED_SLIDES_OK = MSG_NAME_PREFIX + "ExportSelectedSlides" + OK_SUFFIX;
+        /// <summary>
+        /// The full identifier for the export selected slides
+        /// "Cancel" button.
+        /// </summary>
+        private const String MSG_EXPORT_SELECTED_SLIDES_CANCEL = MSG_NAME_PREFIX + "ExportSelectedSlides" + CANCEL_SUFFIX;
+        /// <summary>
+        /// The full identifier for the select thumbnail slide or time
+        /// "Ok" button.
+        /// </summary>
+        private const String MSG_SELECT_THUMBNAIL_SLIDE_OR_TIME_OK = MSG_NAME_PREFIX + "SelectThumbnailSlideOrTime" + OK_SUFFIX;
+        /// <summary>
+        /// The full identifier for the select thumbnail slide or time
+        /// "Cancel" button.
+        /// </summary>
+        private const String MSG_SELECT_THUMBNAIL_SLIDE_OR_TIME_CANCEL = MSG_NAME_PREFIX + "SelectThumbnailSlideOrTime" + CANCEL_SUFFIX;
+        /// <summary>
+        /// The full identifier for the function key trace message.
+        /// </summary>
+        private const String MSG_FUNCTION_KEY_TRACE = MSG_NAME_PREFIX + "FunctionKeyTrace";
+        /// <summary>
+        /// The full identifier for the mobile rotate message.
+        /// </summary>
+        private const String MSG_MOBILE_ROTATE = MSG_NAME_PREFIX + "MobileRotate";
+        /// <summary>
+        /// The full identifier for the operation cancelled message.
+        /// </summary>
+        private const String MSG_OPERATION_CANCELLED = MSG_NAME_PREFIX + "OperationCancelled";
 
         /// <summary>
         /// Each field caches the id registered for the matching name constant. Zero means "not
@@ -561,6 +593,13 @@ namespace Zaldaren.Presenter.Ipc.Model
         private static int WM_CAN_PUBLISH2_ID;
         private static int WM_PUBLISH2_ID;
         private static int WM_SAVED2_ID;
+        private static int WM_EXPORT_SELECTED_SLIDES_OK_ID;
+        private static int WM_EXPORT_SELECTED_SLIDES_CANCEL_ID;
+        private static int WM_SELECT_THUMBNAIL_SLIDE_OR_TIME_OK_ID;
+        private static int WM_SELECT_THUMBNAIL_SLIDE_OR_TIME_CANCEL_ID;
+        private static int WM_FUNCTION_KEY_TRACE_ID;
+        private static int WM_MOBILE_ROTATE_ID;
+        private static int WM_OPERATION_CANCELLED_ID;
 
         #endregion
 
@@ -2038,6 +2077,119 @@ namespace Zaldaren.Presenter.Ipc.Model
 
         #endregion
 
+        #region EXPORT_SELECTED_SLIDES, SELECT_THUMBNAIL_SLIDE_OR_TIME, FUNCTION_KEY_TRACE, MOBILE_ROTATE, OPERATION_CANCELLED
+
+        /// <summary>
+        /// Get the custom windows message prefix for the export selected slides
+        /// "Ok" button.
+        /// </summary>
+        internal static int WM_EXPORT_SELECTED_SLIDES_OK
+        {
+            get
+            {
+                if (WM_EXPORT_SELECTED_SLIDES_OK_ID == 0)
+                {
+                    WM_EXPORT_SELECTED_SLIDES_OK_ID = NativeMethods.Interop.RegisterWindowMessage(MSG_EXPORT_SELECTED_SLIDES_OK);
+                }
+                return WM_EXPORT_SELECTED_SLIDES_OK_ID;
+            }
+        }
+
+        /// <summary>
+        /// Get the custom windows message prefix for the export selected slides
+        /// "Cancel" button.
+        /// </summary>
+        internal static int WM_EXPORT_SELECTED_SLIDES_CANCEL
+        {
+            get
+            {
+                if (WM_EXPORT_SELECTED_SLIDES_CANCEL_ID == 0)
+                {
+                    WM_EXPORT_SELECTED_SLIDES_CANCEL_ID = NativeMethods.Interop.RegisterWindowMessage(MSG_EXPORT_SELECTED_SLIDES_CANCEL);
+                }
+                return WM_EXPORT_SELECTED_SLIDES_CANCEL_ID;
+            }
+        }
+
+        /// <summary>
+        /// Get the custom windows message prefix for the select thumbnail slide or time
+        /// "Ok" button.
+        /// </summary>
+        internal static int WM_SELECT_THUMBNAIL_SLIDE_OR_TIME_OK
+        {
+            get
+            {
+                if (WM_SELECT_THUMBNAIL_SLIDE_OR_TIME_OK_ID == 0)
+                {
+                    WM_SELECT_THUMBNAIL_SLIDE_OR_TIME_OK_ID = NativeMethods.Interop.RegisterWindowMessage(MSG_SELECT_THUMBNAIL_SLIDE_OR_TIME_OK);
+                }
+                return WM_SELECT_THUMBNAIL_SLIDE_OR_TIME_OK_ID;
+            }
+        }
+
+        /// <summary>
+        /// Get the custom windows message prefix for the select thumbnail slide or time
+        /// "Cancel" button.
+        /// </summary>
+        internal static int WM_SELECT_THUMBNAIL_SLIDE_OR_TIME_CANCEL
+        {
+            get
+            {
+                if (WM_SELECT_THUMBNAIL_SLIDE_OR_TIME_CANCEL_ID == 0)
+                {
+                    WM_SELECT_THUMBNAIL_SLIDE_OR_TIME_CANCEL_ID = NativeMethods.Interop.RegisterWindowMessage(MSG_SELECT_THUMBNAIL_SLIDE_OR_TIME_CANCEL);
+                }
+                return WM_SELECT_THUMBNAIL_SLIDE_OR_TIME_CANCEL_ID;
+            }
+        }
+
+        /// <summary>
+        /// Get the function key trace message id.
+        /// </summary>
+        internal static int WM_FUNCTION_KEY_TRACE
+        {
+            get
+            {
+                if (WM_FUNCTION_KEY_TRACE_ID == 0)
+                {
+                    WM_FUNCTION_KEY_TRACE_ID = NativeMethods.Interop.RegisterWindowMessage(MSG_FUNCTION_KEY_TRACE);
+                }
+                return WM_FUNCTION_KEY_TRACE_ID;
+            }
+        }
+
+        /// <summary>
+        /// Get the mobile rotate message id.
+        /// </summary>
+        internal static int WM_MOBILE_ROTATE
+        {
+            get
+            {
+                if (WM_MOBILE_ROTATE_ID == 0)
+                {
+                    WM_MOBILE_ROTATE_ID = NativeMethods.Interop.RegisterWindowMessage(MSG_MOBILE_ROTATE);
+                }
+                return WM_MOBILE_ROTATE_ID;
+            }
+        }
+
+        /// <summary>
+        /// Get the operation cancelled message id.
+        /// </summary>
+        internal static int WM_OPERATION_CANCELLED
+        {
+            get
+            {
+                if (WM_OPERATION_CANCELLED_ID == 0)
+                {
+                    WM_OPERATION_CANCELLED_ID = NativeMethods.Interop.RegisterWindowMessage(MSG_OPERATION_CANCELLED);
+                }
+                return WM_OPERATION_CANCELLED_ID;
+            }
+        }
+
+        #endregion
+
         #endregion
 
         #region Legacy Methods
@@ -2464,6 +2616,34 @@ namespace Zaldaren.Presenter.Ipc.Model
             if (messageId == WM_NOTIFICATION)
             {
                 return CustomWindowsMessage.WM_NOTIFICATION;
+            }
+            if (messageId == WM_EXPORT_SELECTED_SLIDES_OK)
+            {
+                return CustomWindowsMessage.WM_EXPORT_SELECTED_SLIDES_OK;
+            }
+            if (messageId == WM_EXPORT_SELECTED_SLIDES_CANCEL)
+            {
+                return CustomWindowsMessage.WM_EXPORT_SELECTED_SLIDES_CANCEL;
+            }
+            if (messageId == WM_SELECT_THUMBNAIL_SLIDE_OR_TIME_OK)
+            {
+                return CustomWindowsMessage.WM_SELECT_THUMBNAIL_SLIDE_OR_TIME_OK;
+            }
+            if (messageId == WM_SELECT_THUMBNAIL_SLIDE_OR_TIME_CANCEL)
+            {
+                return CustomWindowsMessage.WM_SELECT_THUMBNAIL_SLIDE_OR_TIME_CANCEL;
+            }
+            if (messageId == WM_FUNCTION_KEY_TRACE)
+            {
+                return CustomWindowsMessage.WM_FUNCTION_KEY_TRACE;
+            }
+            if (messageId == WM_MOBILE_ROTATE)
+            {
+                return CustomWindowsMessage.WM_MOBILE_ROTATE;
+            }
+            if (messageId == WM_OPERATION_CANCELLED)
+            {
+                return CustomWindowsMessage.WM_OPERATION_CANCELLED;
             }
             // The legacy ids are compared last. Their names lack the shared prefix, so none can
             // equal a dialog id.

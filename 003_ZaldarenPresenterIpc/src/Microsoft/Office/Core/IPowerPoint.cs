@@ -345,4 +345,156 @@ namespace Microsoft.Office.Interop.PowerPoint
     ///</summary>
     [TypeIdentifier("91493440-5a91-11cf-8700-00aa0060263b", "Microsoft.Office.Interop.PowerPoint.EApplication_WindowActivateEventHandler")]
     public delegate void EApplication_WindowActivateEventHandler([In][MarshalAs(UnmanagedType.Interface)] Presentation Pres, [In][MarshalAs(UnmanagedType.Interface)] DocumentWindow Wn);
+
+    /// <summary>
+    ///Represents the entire PowerPoint application.
+    ///</summary>
+    [Guid("91493442-5A91-11CF-8700-00AA0060263B")]
+    [ComImport, TypeIdentifier]
+    public interface Application
+    {
+        /// <summary>
+        ///Returns the document window that is active.
+        ///</summary>
+        [DispId(2004)]
+        DocumentWindow ActiveWindow { [return: MarshalAs(UnmanagedType.Interface)][DispId(2004)]get; }
+
+        /// <summary>
+        ///Returns the presentation open in the active window.
+        ///</summary>
+        [DispId(2005)]
+        Presentation ActivePresentation { [return: MarshalAs(UnmanagedType.Interface)][DispId(2005)]get; }
+
+        /// <summary>
+        ///Returns the windows of the running slide shows.
+        ///</summary>
+        [DispId(2006)]
+        SlideShowWindows SlideShowWindows { [return: MarshalAs(UnmanagedType.Interface)][DispId(2006)]get; }
+
+        /// <summary>
+        ///Returns the PowerPoint version number, such as "14.0".
+        ///</summary>
+        [DispId(2014)]
+        string Version { [return: MarshalAs(UnmanagedType.BStr)][DispId(2014)]get; }
+
+        /// <summary>
+        ///Runs a Visual Basic procedure, named as "file!procedure", with the given arguments.
+        ///</summary>
+        [DispId(2022)]
+        object Run([In][MarshalAs(UnmanagedType.BStr)] string MacroName, [In][MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_VARIANT)] ref object[] safeArrayOfParams);
+
+        event EApplication_WindowActivateEventHandler WindowActivate;
+
+        event EApplication_PresentationCloseEventHandler PresentationClose;
+
+        event EApplication_SlideShowBeginEventHandler SlideShowBegin;
+
+        event EApplication_SlideShowEndEventHandler SlideShowEnd;
+
+        event EApplication_AfterNewPresentationEventHandler AfterNewPresentation;
+
+        event EApplication_AfterPresentationOpenEventHandler AfterPresentationOpen;
+    }
+
+    /// <summary>
+    ///Represents a PowerPoint presentation.
+    ///</summary>
+    [Guid("9149349D-5A91-11CF-8700-00AA0060263B")]
+    [ComImport, TypeIdentifier]
+    public interface Presentation
+    {
+        /// <summary>
+        ///Returns the slide show settings of the presentation.
+        ///</summary>
+        [DispId(2015)]
+        SlideShowSettings SlideShowSettings { [return: MarshalAs(UnmanagedType.Interface)][DispId(2015)]get; }
+
+        /// <summary>
+        ///Returns the document windows that show the presentation.
+        ///</summary>
+        [DispId(2017)]
+        DocumentWindows Windows { [return: MarshalAs(UnmanagedType.Interface)][DispId(2017)]get; }
+
+        /// <summary>
+        ///Returns the tags of the presentation.
+        ///</summary>
+        [DispId(2018)]
+        Tags Tags { [return: MarshalAs(UnmanagedType.Interface)][DispId(2018)]get; }
+
+        /// <summary>
+        ///Decides whether the presentation has no changes since it was last saved.
+        ///</summary>
+        [DispId(2027)]
+        MsoTriState Saved { get; [param: In]set; }
+
+        /// <summary>
+        ///Saves the presentation.
+        ///</summary>
+        [DispId(2035)]
+        void Save();
+    }
+
+    /// <summary>
+    ///The named string values stored with a presentation, slide or shape.
+    ///</summary>
+    [Guid("914934B9-5A91-11CF-8700-00AA0060263B")]
+    [ComImport, TypeIdentifier]
+    public interface Tags : Collection
+    {
+        /// <summary>
+        ///Returns the value of the named tag, or an empty string when there is no such tag.
+        ///</summary>
+        [DispId(0)]
+        string this[[In][MarshalAs(UnmanagedType.BStr)] string Name] { [return: MarshalAs(UnmanagedType.BStr)][DispId(0)]get; }
+
+        /// <summary>
+        ///Deletes the named tag.
+        ///</summary>
+        [DispId(2004)]
+        void Delete([In][MarshalAs(UnmanagedType.BStr)] string Name);
+    }
+
+    /// <summary>
+    ///Collection of the document windows.
+    ///</summary>
+    [Guid("91493455-5A91-11CF-8700-00AA0060263B")]
+    [ComImport, TypeIdentifier]
+    public interface DocumentWindows : Collection
+    {
+        /// <summary>
+        ///Returns the number of windows in the collection.
+        ///</summary>
+        [DispId(11)]
+        int Count { get; }
+    }
+
+    /// <summary>
+    ///The base of PowerPoint's collections.
+    ///</summary>
+    [Guid("91493450-5A91-11CF-8700-00AA0060263B")]
+    [ComImport, TypeIdentifier]
+    public interface Collection
+    {
+    }
+
+    /// <summary>
+    ///Determines the view of a document window.
+    ///</summary>
+    [TypeIdentifier("91493440-5a91-11cf-8700-00aa0060263b", "Microsoft.Office.Interop.PowerPoint.PpViewType")]
+    public enum PpViewType
+    {
+        ppViewMixed = -2,
+        ppViewSlide = 1,
+        ppViewSlideMaster = 2,
+        ppViewNotesPage = 3,
+        ppViewHandoutMaster = 4,
+        ppViewNotesMaster = 5,
+        ppViewOutline = 6,
+        ppViewSlideSorter = 7,
+        ppViewTitleMaster = 8,
+        ppViewNormal = 9,
+        ppViewPrintPreview = 10,
+        ppViewThumbnails = 11,
+        ppViewMasterThumbnails = 12
+    }
 }
