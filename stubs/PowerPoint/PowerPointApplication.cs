@@ -101,7 +101,9 @@ namespace PowerPointStandIn
         /// </summary>
         public void RunMessageLoop()
         {
-            User32.DeliverPostedMessages();
+            User32.MSG msg;
+            while (User32.PeekMessageW(out msg, IntPtr.Zero, 0, 0, User32.PM_REMOVE))
+                User32.DispatchMessageW(ref msg);
         }
 
         /// <summary>

@@ -9,7 +9,7 @@ namespace PowerPointStandIn
     {
         public const int WM_COPYDATA = 0x004A;
 
-        private const uint PM_REMOVE = 1;
+        internal const uint PM_REMOVE = 1;
 
         public delegate IntPtr WndProc(IntPtr hWnd, int msg, IntPtr wParam, IntPtr lParam);
 
@@ -60,19 +60,9 @@ namespace PowerPointStandIn
         public static extern bool PostMessageW(IntPtr hWnd, int msg, IntPtr wParam, IntPtr lParam);
 
         [DllImport("user32.dll")]
-        private static extern bool PeekMessageW(out MSG lpMsg, IntPtr hWnd, uint wMsgFilterMin, uint wMsgFilterMax, uint wRemoveMsg);
+        internal static extern bool PeekMessageW(out MSG lpMsg, IntPtr hWnd, uint wMsgFilterMin, uint wMsgFilterMax, uint wRemoveMsg);
 
         [DllImport("user32.dll")]
-        private static extern IntPtr DispatchMessageW(ref MSG lpMsg);
-
-        /// <summary>
-        /// The message loop: delivers the posted messages until none is left.
-        /// </summary>
-        public static void DeliverPostedMessages()
-        {
-            MSG msg;
-            while (PeekMessageW(out msg, IntPtr.Zero, 0, 0, PM_REMOVE))
-                DispatchMessageW(ref msg);
-        }
+        internal static extern IntPtr DispatchMessageW(ref MSG lpMsg);
     }
 }
