@@ -58,6 +58,7 @@ namespace Zaldaren.Tests
                 { "SlideProperties", "UpdateSlideInformation" },
                 { "Timeline", "UpdateTimelineInformation" },
                 { "VideoEdit", "UpdateVideoInformation" },
+                { "VideoEditFlashProperties", "UpdateVideoInformation" },
                 { "VideoEditProperties", "UpdateVideoInformation" },
                 { "VideoFromFile", "UpdateVideoInformation" },
                 { "VideoFromWeb", "UpdateVideoInformation" },

@@ -85,6 +85,7 @@ namespace Zaldaren.Presenter.Ipc.Controller
 					SendCommand(Commands.UpdateTimelineInformation);
 					return true;
 				case CustomWindowsMessage.WM_VIDEO_EDIT:
+				case CustomWindowsMessage.WM_VIDEO_EDIT_FLASH_PROPERTIES:
 				case CustomWindowsMessage.WM_VIDEO_EDIT_PROPERTIES:
 				case CustomWindowsMessage.WM_VIDEO_FROM_FILE:
 				case CustomWindowsMessage.WM_VIDEO_FROM_WEB:
