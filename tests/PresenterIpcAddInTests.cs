@@ -267,6 +267,7 @@ namespace Zaldaren.Tests
             {
                 session.PowerPoint.NewPresentation("Second.pptx");
                 session.Shutdown();
+                session.PowerPoint.NewPresentation("Third.pptx");
 
                 foreach (FrameWindow window in session.PowerPoint.MainWindows)
                     Assert.Equal(0, session.Reply("About-Ok", PresenterSession.DeckReply, window.Handle));

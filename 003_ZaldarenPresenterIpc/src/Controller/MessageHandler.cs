@@ -264,6 +264,7 @@ namespace Zaldaren.Presenter.Ipc.Controller
         {
             if (disposing)
             {
+                powerPointEvents.HooksInvalidated -= powerPointEvents_HooksInvalidated;
                 ReleasePowerPointInstances();
                 if (customMessageProcessor != null)
                     customMessageProcessor.Dispose();
