@@ -75,7 +75,7 @@ namespace Zaldaren.Presenter.Ipc.Controller
                         return Resources.PowerPoint2000ClassName;
                     case 10:
                         Tracing.Trace("::PowerPoint 2002 found");
-                        return Resources.PowerPint2002ClassName;
+                        return Resources.PowerPoint2002ClassName;
                     case 11:
                         Tracing.Trace("::PowerPoint 2003");
                         return Resources.PowerPoint2003ClassName;

@@ -64,7 +64,7 @@ namespace Zaldaren.Presenter.Ipc.Controller
         }
         #endregion
 
-        #region IDispose Methods
+        #region IDisposable Methods
 
         public void Dispose()
         {

@@ -16,25 +16,25 @@ namespace Zaldaren.Presenter.Ipc.Events
         /// </summary>
         public PowerPointEvents(Application application)
         {
-            application.SlideShowEnd += applicaton_SlideShowEnd;
-            application.SlideShowBegin += applicaton_SlideShowBegin;
-            application.PresentationClose += applicaton_PresentationClose;
-            application.AfterPresentationOpen += applicaton_AfterPresentationOpen;
-            application.AfterNewPresentation += applicaton_AfterNewPresentation;
-            application.WindowActivate += applicaton_WindowActivate;
+            application.SlideShowEnd += application_SlideShowEnd;
+            application.SlideShowBegin += application_SlideShowBegin;
+            application.PresentationClose += application_PresentationClose;
+            application.AfterPresentationOpen += application_AfterPresentationOpen;
+            application.AfterNewPresentation += application_AfterNewPresentation;
+            application.WindowActivate += application_WindowActivate;
         }
 
-        private void applicaton_SlideShowEnd(Presentation Pres)
+        private void application_SlideShowEnd(Presentation Pres)
         {
             NotifyHooksInvalidated();
         }
 
-        private void applicaton_SlideShowBegin(SlideShowWindow Wn)
+        private void application_SlideShowBegin(SlideShowWindow Wn)
         {
             NotifyHooksInvalidated();
         }
 
-        private void applicaton_PresentationClose(Presentation Pres)
+        private void application_PresentationClose(Presentation Pres)
         {
             NotifyHooksInvalidated();
         }
@@ -43,7 +43,7 @@ namespace Zaldaren.Presenter.Ipc.Events
         /// Presentations opened without a window have nothing to hook, so no notice is raised for
         /// them.
         /// </summary>
-        private void applicaton_AfterPresentationOpen(Presentation Pres)
+        private void application_AfterPresentationOpen(Presentation Pres)
         {
             if (Pres.Windows.Count > 0)
             {
@@ -51,7 +51,7 @@ namespace Zaldaren.Presenter.Ipc.Events
             }
         }
 
-        private void applicaton_AfterNewPresentation(Presentation Pres)
+        private void application_AfterNewPresentation(Presentation Pres)
         {
             if (Pres.Windows.Count > 0)
             {
@@ -59,7 +59,7 @@ namespace Zaldaren.Presenter.Ipc.Events
             }
         }
 
-        private void applicaton_WindowActivate(Presentation Pres, DocumentWindow Wn)
+        private void application_WindowActivate(Presentation Pres, DocumentWindow Wn)
         {
             NotifyHooksInvalidated();
         }

@@ -7,7 +7,7 @@ namespace Zaldaren.Presenter.Ipc.Properties
     {
         internal const string PowerPoint2000ClassName = "PP9FrameClass";
 
-        internal const string PowerPint2002ClassName = "PP10FrameClass";
+        internal const string PowerPoint2002ClassName = "PP10FrameClass";
 
         internal const string PowerPoint2003ClassName = "PP11FrameClass";
 
