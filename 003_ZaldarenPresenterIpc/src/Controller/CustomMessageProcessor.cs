@@ -48,7 +48,7 @@ namespace Zaldaren.Presenter.Ipc.Controller
 		{
 			CustomWindowsMessage customWindowsMessage = RegisteredWindowsMessages.GetMessage(message);
 
-			// Each plain message here is the one posted back by a matching *_COMPLETE handler in
+			// Each plain message here is the one posted back by a matching *_OK handler in
 			// ProcessCopyDataMessage. Refreshing happens then, after the WM_COPYDATA send has
 			// returned, not while the sender is still waiting.
 			switch (customWindowsMessage)
@@ -224,57 +224,57 @@ namespace Zaldaren.Presenter.Ipc.Controller
 		{
 			switch (customWindowsMessage)
 			{
-				case CustomWindowsMessage.WM_ABOUT_COMPLETE:
+				case CustomWindowsMessage.WM_ABOUT_OK:
 				case CustomWindowsMessage.WM_ABOUT_CANCEL:
-				case CustomWindowsMessage.WM_AUDIO_EDIT_COMPLETE:
+				case CustomWindowsMessage.WM_AUDIO_EDIT_OK:
 				case CustomWindowsMessage.WM_AUDIO_EDIT_CANCEL:
-				case CustomWindowsMessage.WM_AUDIO_IMPORT_COMPLETE:
+				case CustomWindowsMessage.WM_AUDIO_IMPORT_OK:
 				case CustomWindowsMessage.WM_AUDIO_IMPORT_CANCEL:
-				case CustomWindowsMessage.WM_CHARACTER_EDIT_ILLUSTRATED_COMPLETE:
+				case CustomWindowsMessage.WM_CHARACTER_EDIT_ILLUSTRATED_OK:
 				case CustomWindowsMessage.WM_CHARACTER_EDIT_ILLUSTRATED_CANCEL:
-				case CustomWindowsMessage.WM_CHARACTER_EDIT_PHOTOGRAPHIC_COMPLETE:
+				case CustomWindowsMessage.WM_CHARACTER_EDIT_PHOTOGRAPHIC_OK:
 				case CustomWindowsMessage.WM_CHARACTER_EDIT_PHOTOGRAPHIC_CANCEL:
-				case CustomWindowsMessage.WM_CHARACTER_INSERT_ILLUSTRATED_COMPLETE:
+				case CustomWindowsMessage.WM_CHARACTER_INSERT_ILLUSTRATED_OK:
 				case CustomWindowsMessage.WM_CHARACTER_INSERT_ILLUSTRATED_CANCEL:
-				case CustomWindowsMessage.WM_CHARACTER_INSERT_PHOTOGRAPHIC_COMPLETE:
+				case CustomWindowsMessage.WM_CHARACTER_INSERT_PHOTOGRAPHIC_OK:
 				case CustomWindowsMessage.WM_CHARACTER_INSERT_PHOTOGRAPHIC_CANCEL:
-				case CustomWindowsMessage.WM_EXPORT_SELECTED_SLIDES_COMPLETE:
+				case CustomWindowsMessage.WM_EXPORT_SELECTED_SLIDES_OK:
 				case CustomWindowsMessage.WM_EXPORT_SELECTED_SLIDES_CANCEL:
-				case CustomWindowsMessage.WM_PLAYER_PROPERTIES_COMPLETE:
+				case CustomWindowsMessage.WM_PLAYER_PROPERTIES_OK:
 				case CustomWindowsMessage.WM_PLAYER_PROPERTIES_CANCEL:
-				case CustomWindowsMessage.WM_PREVIEW_COMPLETE:
+				case CustomWindowsMessage.WM_PREVIEW_OK:
 				case CustomWindowsMessage.WM_PREVIEW_CANCEL:
-				case CustomWindowsMessage.WM_PUBLISH_NEW_COMPLETE:
+				case CustomWindowsMessage.WM_PUBLISH_NEW_OK:
 				case CustomWindowsMessage.WM_PUBLISH_NEW_CANCEL:
-				case CustomWindowsMessage.WM_SLIDE_PROPERTIES_COMPLETE:
+				case CustomWindowsMessage.WM_SLIDE_PROPERTIES_OK:
 				case CustomWindowsMessage.WM_SLIDE_PROPERTIES_CANCEL:
-				case CustomWindowsMessage.WM_TIMELINE_COMPLETE:
+				case CustomWindowsMessage.WM_TIMELINE_OK:
 				case CustomWindowsMessage.WM_TIMELINE_CANCEL:
-				case CustomWindowsMessage.WM_VIDEO_EDIT_COMPLETE:
+				case CustomWindowsMessage.WM_VIDEO_EDIT_OK:
 				case CustomWindowsMessage.WM_VIDEO_EDIT_CANCEL:
-				case CustomWindowsMessage.WM_VIDEO_EDIT_FLASH_PROPERTIES_COMPLETE:
+				case CustomWindowsMessage.WM_VIDEO_EDIT_FLASH_PROPERTIES_OK:
 				case CustomWindowsMessage.WM_VIDEO_EDIT_FLASH_PROPERTIES_CANCEL:
-				case CustomWindowsMessage.WM_VIDEO_EDIT_PROPERTIES_COMPLETE:
+				case CustomWindowsMessage.WM_VIDEO_EDIT_PROPERTIES_OK:
 				case CustomWindowsMessage.WM_VIDEO_EDIT_PROPERTIES_CANCEL:
-				case CustomWindowsMessage.WM_VIDEO_FROM_FILE_COMPLETE:
+				case CustomWindowsMessage.WM_VIDEO_FROM_FILE_OK:
 				case CustomWindowsMessage.WM_VIDEO_FROM_FILE_CANCEL:
-				case CustomWindowsMessage.WM_VIDEO_FROM_WEB_COMPLETE:
+				case CustomWindowsMessage.WM_VIDEO_FROM_WEB_OK:
 				case CustomWindowsMessage.WM_VIDEO_FROM_WEB_CANCEL:
-				case CustomWindowsMessage.WM_VIDEO_FROM_WEB_CAM_COMPLETE:
+				case CustomWindowsMessage.WM_VIDEO_FROM_WEB_CAM_OK:
 				case CustomWindowsMessage.WM_VIDEO_FROM_WEB_CAM_CANCEL:
-				case CustomWindowsMessage.WM_WEB_OBJECT_EDIT_COMPLETE:
+				case CustomWindowsMessage.WM_WEB_OBJECT_EDIT_OK:
 				case CustomWindowsMessage.WM_WEB_OBJECT_EDIT_CANCEL:
-				case CustomWindowsMessage.WM_WEB_OBJECT_INSERT_COMPLETE:
+				case CustomWindowsMessage.WM_WEB_OBJECT_INSERT_OK:
 				case CustomWindowsMessage.WM_WEB_OBJECT_INSERT_CANCEL:
-				case CustomWindowsMessage.WM_VIDEO_ADD_PRESENTER_VIDEO_COMPLETE:
+				case CustomWindowsMessage.WM_VIDEO_ADD_PRESENTER_VIDEO_OK:
 				case CustomWindowsMessage.WM_VIDEO_ADD_PRESENTER_VIDEO_CANCEL:
-				case CustomWindowsMessage.WM_VIDEO_FROM_FLASH_VIDEO_COMPLETE:
+				case CustomWindowsMessage.WM_VIDEO_FROM_FLASH_VIDEO_OK:
 				case CustomWindowsMessage.WM_VIDEO_FROM_FLASH_VIDEO_CANCEL:
-				case CustomWindowsMessage.WM_PROJECT_UPGRADE_COMPLETE:
+				case CustomWindowsMessage.WM_PROJECT_UPGRADE_OK:
 				case CustomWindowsMessage.WM_PROJECT_UPGRADE_CANCEL:
-				case CustomWindowsMessage.WM_SELECT_THUMBNAIL_SLIDE_OR_TIME_COMPLETE:
+				case CustomWindowsMessage.WM_SELECT_THUMBNAIL_SLIDE_OR_TIME_OK:
 				case CustomWindowsMessage.WM_SELECT_THUMBNAIL_SLIDE_OR_TIME_CANCEL:
-				case CustomWindowsMessage.WM_TRANSLATE_IMPORT_COMPLETE:
+				case CustomWindowsMessage.WM_TRANSLATE_IMPORT_OK:
 				case CustomWindowsMessage.WM_TRANSLATE_IMPORT_CANCEL:
 					return true;
 			}
@@ -349,9 +349,9 @@ namespace Zaldaren.Presenter.Ipc.Controller
 				case CustomWindowsMessage.WM_VIDEO_ADD_PRESENTER_VIDEO:
 				case CustomWindowsMessage.WM_VIDEO_FROM_FLASH_VIDEO:
 				case CustomWindowsMessage.WM_PROJECT_UPGRADE:
-				case CustomWindowsMessage.WM_SELECT_THUMBNAIL_SLIDE_OR_TIME_COMPLETE:
+				case CustomWindowsMessage.WM_SELECT_THUMBNAIL_SLIDE_OR_TIME_OK:
 					return true;
-				case CustomWindowsMessage.WM_ABOUT_COMPLETE:
+				case CustomWindowsMessage.WM_ABOUT_OK:
 					// Posting, rather than acting here, lets the reply return to the sender first.
 					// The posted message is then handled by ProcessCustomWindowsMessage.
 					NativeMethods.Interop.PostMessage(hWnd, RegisteredWindowsMessages.WM_ABOUT, IntPtr.Zero, IntPtr.Zero);
@@ -381,25 +381,25 @@ namespace Zaldaren.Presenter.Ipc.Controller
 				case CustomWindowsMessage.WM_TRANSLATE_IMPORT_CANCEL:
 					application.ActivePresentation.Saved = Microsoft.Office.Core.MsoTriState.msoTrue;
 					return true;
-				case CustomWindowsMessage.WM_AUDIO_EDIT_COMPLETE:
+				case CustomWindowsMessage.WM_AUDIO_EDIT_OK:
 					NativeMethods.Interop.PostMessage(hWnd, RegisteredWindowsMessages.WM_AUDIO_EDIT, IntPtr.Zero, IntPtr.Zero);
 					return true;
-				case CustomWindowsMessage.WM_AUDIO_IMPORT_COMPLETE:
+				case CustomWindowsMessage.WM_AUDIO_IMPORT_OK:
 					NativeMethods.Interop.PostMessage(hWnd, RegisteredWindowsMessages.WM_AUDIO_IMPORT, IntPtr.Zero, IntPtr.Zero);
 					return true;
-				case CustomWindowsMessage.WM_CHARACTER_EDIT_ILLUSTRATED_COMPLETE:
+				case CustomWindowsMessage.WM_CHARACTER_EDIT_ILLUSTRATED_OK:
 					NativeMethods.Interop.PostMessage(hWnd, RegisteredWindowsMessages.WM_CHARACTER_EDIT_ILLUSTRATED, IntPtr.Zero, IntPtr.Zero);
 					return true;
-				case CustomWindowsMessage.WM_CHARACTER_EDIT_PHOTOGRAPHIC_COMPLETE:
+				case CustomWindowsMessage.WM_CHARACTER_EDIT_PHOTOGRAPHIC_OK:
 					NativeMethods.Interop.PostMessage(hWnd, RegisteredWindowsMessages.WM_CHARACTER_EDIT_PHOTOGRAPHIC, IntPtr.Zero, IntPtr.Zero);
 					return true;
-				case CustomWindowsMessage.WM_CHARACTER_INSERT_ILLUSTRATED_COMPLETE:
+				case CustomWindowsMessage.WM_CHARACTER_INSERT_ILLUSTRATED_OK:
 					NativeMethods.Interop.PostMessage(hWnd, RegisteredWindowsMessages.WM_CHARACTER_INSERT_ILLUSTRATED, IntPtr.Zero, IntPtr.Zero);
 					return true;
-				case CustomWindowsMessage.WM_CHARACTER_INSERT_PHOTOGRAPHIC_COMPLETE:
+				case CustomWindowsMessage.WM_CHARACTER_INSERT_PHOTOGRAPHIC_OK:
 					NativeMethods.Interop.PostMessage(hWnd, RegisteredWindowsMessages.WM_CHARACTER_INSERT_PHOTOGRAPHIC, IntPtr.Zero, IntPtr.Zero);
 					return true;
-				case CustomWindowsMessage.WM_PLAYER_PROPERTIES_COMPLETE:
+				case CustomWindowsMessage.WM_PLAYER_PROPERTIES_OK:
 					NativeMethods.Interop.PostMessage(hWnd, RegisteredWindowsMessages.WM_PLAYER_PROPERTIES, IntPtr.Zero, IntPtr.Zero);
 					return true;
 				// Both preview and its cancel end a publish run. The in-progress flag is cleared
@@ -409,7 +409,7 @@ namespace Zaldaren.Presenter.Ipc.Controller
 					ClearPublishInProgressFlag();
 					application.ActivePresentation.Saved = Microsoft.Office.Core.MsoTriState.msoTrue;
 					return true;
-				case CustomWindowsMessage.WM_PREVIEW_COMPLETE:
+				case CustomWindowsMessage.WM_PREVIEW_OK:
 					ClearPublishInProgressFlag();
 					NativeMethods.Interop.PostMessage(hWnd, RegisteredWindowsMessages.WM_PREVIEW, IntPtr.Zero, IntPtr.Zero);
 					return true;
@@ -420,47 +420,47 @@ namespace Zaldaren.Presenter.Ipc.Controller
 					return true;
 				// The refresh is queued before the flag is cleared. The refresh itself runs later,
 				// when the posted message is processed.
-				case CustomWindowsMessage.WM_PUBLISH_NEW_COMPLETE:
+				case CustomWindowsMessage.WM_PUBLISH_NEW_OK:
 					NativeMethods.Interop.PostMessage(hWnd, RegisteredWindowsMessages.WM_PUBLISH_NEW, IntPtr.Zero, IntPtr.Zero);
 					ClearPublishInProgressFlag();
 					return true;
-				case CustomWindowsMessage.WM_SLIDE_PROPERTIES_COMPLETE:
+				case CustomWindowsMessage.WM_SLIDE_PROPERTIES_OK:
 					NativeMethods.Interop.PostMessage(hWnd, RegisteredWindowsMessages.WM_SLIDE_PROPERTIES, IntPtr.Zero, IntPtr.Zero);
 					return true;
-				case CustomWindowsMessage.WM_TIMELINE_COMPLETE:
+				case CustomWindowsMessage.WM_TIMELINE_OK:
 					NativeMethods.Interop.PostMessage(hWnd, RegisteredWindowsMessages.WM_TIMELINE, IntPtr.Zero, IntPtr.Zero);
 					return true;
-				case CustomWindowsMessage.WM_VIDEO_EDIT_COMPLETE:
+				case CustomWindowsMessage.WM_VIDEO_EDIT_OK:
 					NativeMethods.Interop.PostMessage(hWnd, RegisteredWindowsMessages.WM_VIDEO_EDIT, IntPtr.Zero, IntPtr.Zero);
 					return true;
-				case CustomWindowsMessage.WM_VIDEO_EDIT_FLASH_PROPERTIES_COMPLETE:
+				case CustomWindowsMessage.WM_VIDEO_EDIT_FLASH_PROPERTIES_OK:
 					NativeMethods.Interop.PostMessage(hWnd, RegisteredWindowsMessages.WM_VIDEO_EDIT_FLASH_PROPERTIES, IntPtr.Zero, IntPtr.Zero);
 					return true;
-				case CustomWindowsMessage.WM_VIDEO_EDIT_PROPERTIES_COMPLETE:
+				case CustomWindowsMessage.WM_VIDEO_EDIT_PROPERTIES_OK:
 					NativeMethods.Interop.PostMessage(hWnd, RegisteredWindowsMessages.WM_VIDEO_EDIT_PROPERTIES, IntPtr.Zero, IntPtr.Zero);
 					return true;
-				case CustomWindowsMessage.WM_VIDEO_FROM_FILE_COMPLETE:
+				case CustomWindowsMessage.WM_VIDEO_FROM_FILE_OK:
 					NativeMethods.Interop.PostMessage(hWnd, RegisteredWindowsMessages.WM_VIDEO_FROM_FILE, IntPtr.Zero, IntPtr.Zero);
 					return true;
-				case CustomWindowsMessage.WM_VIDEO_FROM_WEB_COMPLETE:
+				case CustomWindowsMessage.WM_VIDEO_FROM_WEB_OK:
 					NativeMethods.Interop.PostMessage(hWnd, RegisteredWindowsMessages.WM_VIDEO_FROM_WEB, IntPtr.Zero, IntPtr.Zero);
 					return true;
-				case CustomWindowsMessage.WM_VIDEO_FROM_WEB_CAM_COMPLETE:
+				case CustomWindowsMessage.WM_VIDEO_FROM_WEB_CAM_OK:
 					NativeMethods.Interop.PostMessage(hWnd, RegisteredWindowsMessages.WM_VIDEO_FROM_WEB_CAM, IntPtr.Zero, IntPtr.Zero);
 					return true;
-				case CustomWindowsMessage.WM_WEB_OBJECT_EDIT_COMPLETE:
+				case CustomWindowsMessage.WM_WEB_OBJECT_EDIT_OK:
 					NativeMethods.Interop.PostMessage(hWnd, RegisteredWindowsMessages.WM_WEB_OBJECT_EDIT, IntPtr.Zero, IntPtr.Zero);
 					return true;
-				case CustomWindowsMessage.WM_WEB_OBJECT_INSERT_COMPLETE:
+				case CustomWindowsMessage.WM_WEB_OBJECT_INSERT_OK:
 					NativeMethods.Interop.PostMessage(hWnd, RegisteredWindowsMessages.WM_WEB_OBJECT_INSERT, IntPtr.Zero, IntPtr.Zero);
 					return true;
-				case CustomWindowsMessage.WM_VIDEO_ADD_PRESENTER_VIDEO_COMPLETE:
+				case CustomWindowsMessage.WM_VIDEO_ADD_PRESENTER_VIDEO_OK:
 					NativeMethods.Interop.PostMessage(hWnd, RegisteredWindowsMessages.WM_VIDEO_ADD_PRESENTER_VIDEO, IntPtr.Zero, IntPtr.Zero);
 					return true;
-				case CustomWindowsMessage.WM_VIDEO_FROM_FLASH_VIDEO_COMPLETE:
+				case CustomWindowsMessage.WM_VIDEO_FROM_FLASH_VIDEO_OK:
 					NativeMethods.Interop.PostMessage(hWnd, RegisteredWindowsMessages.WM_VIDEO_FROM_FLASH_VIDEO, IntPtr.Zero, IntPtr.Zero);
 					return true;
-				case CustomWindowsMessage.WM_PROJECT_UPGRADE_COMPLETE:
+				case CustomWindowsMessage.WM_PROJECT_UPGRADE_OK:
 					NativeMethods.Interop.PostMessage(hWnd, RegisteredWindowsMessages.WM_PROJECT_UPGRADE, IntPtr.Zero, IntPtr.Zero);
 					return true;
 				// Rollback runs only when USERCANCEL is exactly "1". The whole XML is handed to
@@ -472,15 +472,15 @@ namespace Zaldaren.Presenter.Ipc.Controller
 						SendCommand(Commands.RollbackUpgrade, xml);
 					}
 					return true;
-				case CustomWindowsMessage.WM_NARRATION_SYNC_COMPLETE:
+				case CustomWindowsMessage.WM_NARRATION_SYNC_OK:
 					NativeMethods.Interop.PostMessage(hWnd, RegisteredWindowsMessages.WM_NARRATION_SYNC, IntPtr.Zero, IntPtr.Zero);
 					return true;
-				case CustomWindowsMessage.WM_TRANSLATE_IMPORT_COMPLETE:
+				case CustomWindowsMessage.WM_TRANSLATE_IMPORT_OK:
 					NativeMethods.Interop.PostMessage(hWnd, RegisteredWindowsMessages.WM_TRANSLATE_IMPORT, IntPtr.Zero, IntPtr.Zero);
 					return true;
 				// The check result is returned as the handled flag, so a refusal looks the same as
 				// an unrecognised message.
-				case CustomWindowsMessage.WM_QUERY_APP_CAN_PUBLISH2:
+				case CustomWindowsMessage.WM_CAN_PUBLISH2:
 					return CanPublish(lParam);
 				case CustomWindowsMessage.WM_PUBLISH2:
 					// The COPYDATA buffer is only valid during this call. The MESSAGEINFO is
