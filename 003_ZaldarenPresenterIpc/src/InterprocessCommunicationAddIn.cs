@@ -83,7 +83,7 @@ namespace Zaldaren.Presenter.Ipc
       if (this.DataHost == null)
         return;
       if (this.DataHost.IsCacheInitialized)
-        this.DataHost.FillCachedData((object)this);
+        this.DataHost.FillCachedData(this);
     }
 
     [GeneratedCode("Microsoft.VisualStudio.Tools.Office.ProgrammingModel.dll", "12.0.0.0")]
@@ -104,21 +104,21 @@ namespace Zaldaren.Presenter.Ipc
     [DebuggerNonUserCode()]
     private void StartCaching(string MemberName)
     {
-      this.DataHost.StartCaching((object)this, MemberName);
+      this.DataHost.StartCaching(this, MemberName);
     }
 
     [DebuggerNonUserCode()]
     [EditorBrowsable(EditorBrowsableState.Advanced)]
     private void StopCaching(string MemberName)
     {
-      this.DataHost.StopCaching((object)this, MemberName);
+      this.DataHost.StopCaching(this, MemberName);
     }
 
     [DebuggerNonUserCode()]
     [EditorBrowsable(EditorBrowsableState.Advanced)]
     private bool IsCached(string MemberName)
     {
-      return this.DataHost.IsCached((object)this, MemberName);
+      return this.DataHost.IsCached(this, MemberName);
     }
 
     [DebuggerNonUserCode()]
@@ -144,7 +144,7 @@ namespace Zaldaren.Presenter.Ipc
     [DebuggerNonUserCode()]
     private void InitializeControls()
     {
-      this.CustomTaskPanes = Globals.Factory.CreateCustomTaskPaneCollection((IServiceProvider)null, (IHostItemProvider)null, "CustomTaskPanes", "CustomTaskPanes", (object)this);
+      this.CustomTaskPanes = Globals.Factory.CreateCustomTaskPaneCollection(null, null, "CustomTaskPanes", "CustomTaskPanes", this);
     }
 
     [GeneratedCode("Microsoft.VisualStudio.Tools.Office.ProgrammingModel.dll", "12.0.0.0")]
@@ -158,7 +158,7 @@ namespace Zaldaren.Presenter.Ipc
     [EditorBrowsable(EditorBrowsableState.Advanced)]
     private bool NeedsFill(string MemberName)
     {
-      return this.DataHost.NeedsFill((object)this, MemberName);
+      return this.DataHost.NeedsFill(this, MemberName);
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]

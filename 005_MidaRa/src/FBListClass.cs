@@ -12,7 +12,6 @@ namespace MidaRa {
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     public class FBListClass : IFBList, FBList, IFBListEvents_Event {
-        // Methods
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Get([In] int index, [MarshalAs(UnmanagedType.IUnknown), Out] out object @object);
     }

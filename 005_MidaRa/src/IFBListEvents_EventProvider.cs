@@ -18,7 +18,7 @@ namespace MidaRa {
             });
             // Throws COMException if the container has no connection point for this IID.
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = (IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             // Both fields stay null until Init runs.
             m_aEventSinkHelpers = new ArrayList();
         }

@@ -10,7 +10,6 @@ namespace MidaRa
 
 	internal sealed partial class IFBEditorEvents_EventProvider : IFBEditorEvents_Event, IDisposable
 	{
-		// Methods
 		private void Init()
 		{
 			// Looks up the event connection point only when the first handler is added. The
@@ -42,7 +41,7 @@ namespace MidaRa
 			// that does not offer this interface surfaces as an exception here. m_ConnectionPoint
 			// then stays null, and the next add tries again.
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pPoint);
-			this.m_ConnectionPoint = (IConnectionPoint)pPoint;
+			this.m_ConnectionPoint = pPoint;
 			// Init only runs while m_ConnectionPoint is null. After the last handler is removed,
 			// the list is null as well, so this gives a fresh list each time the connection is set
 			// up again.
@@ -1057,7 +1056,6 @@ namespace MidaRa
 		}
 		#endregion
 
-		// Fields
 		private IConnectionPointContainer m_ConnectionPointContainer;
 		/// <summary>
 		/// Null until the first add, and null again after the last remove. Every helper in it has

@@ -17,12 +17,11 @@ namespace PowerPointExport
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            System.Guid g = default(System.Guid);
             // Identifies the outgoing event interface. FindConnectionPoint fails if the container
             // does not expose it.
-            g = new System.Guid(new byte[] { 0x7f, 0x23, 0x6e, 0x87, 0x9e, 0x52, 0xfc, 0x4f, 0xa6, 0xfe, 0x5c, 0x73, 0xec, 0xfa, 0x3d, 0xc6 });
+            System.Guid g = new System.Guid(new byte[] { 0x7f, 0x23, 0x6e, 0x87, 0x9e, 0x52, 0xfc, 0x4f, 0xa6, 0xfe, 0x5c, 0x73, 0xec, 0xfa, 0x3d, 0xc6 });
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             // Starts empty each time, because releasing the connection point also set the list to
             // null.
             m_aEventSinkHelpers = new System.Collections.ArrayList(0);
@@ -382,12 +381,11 @@ namespace PowerPointExport
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            System.Guid g = default(System.Guid);
             // Identifies this component's outgoing event interface. FindConnectionPoint fails if
             // the container does not expose it.
-            g = new System.Guid(new byte[] { 0x83, 0xbb, 0xef, 0x7d, 0xc8, 0x9a, 0xfd, 0x4c, 0xae, 0xc0, 0xdd, 0x4c, 0x6f, 0x0a, 0x83, 0xc7 });
+            System.Guid g = new System.Guid(new byte[] { 0x83, 0xbb, 0xef, 0x7d, 0xc8, 0x9a, 0xfd, 0x4c, 0xae, 0xc0, 0xdd, 0x4c, 0x6f, 0x0a, 0x83, 0xc7 });
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             // Starts empty each time, because releasing the connection point also set the list to
             // null.
             m_aEventSinkHelpers = new System.Collections.ArrayList(0);

@@ -601,10 +601,9 @@ namespace Zaldaren.Presenter.Ipc.Controller
 		{
 			try
 			{
-				object[] parameters = args;
 				application.Run(
 					string.Format(CultureInfo.CurrentCulture, "zaldaren.ppam!{0}", command),
-					ref parameters);
+					ref args);
 			}
 			catch (System.Runtime.InteropServices.COMException)
 			{
