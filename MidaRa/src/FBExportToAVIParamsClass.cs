@@ -16,6 +16,6 @@ public class FBExportToAVIParamsClass : IFBExportToAVIParams, FBExportToAVIParam
     /// </summary>
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(18)]
-    [System.Runtime.InteropServices.TypeLibFunc((short)(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden))]
+    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
     public virtual extern void GetObjectPointer([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref int ppointer);
 }

@@ -115,7 +115,7 @@ namespace MidaRa
 							// type, so they are skipped. Delegate.Equals matches on target and
 							// method, so a new delegate built from the same method and instance
 							// still matches.
-							if ((helper.m_SetProgressorCaptionDelegate != null) && ((Delegate)helper.m_SetProgressorCaptionDelegate).Equals(value))
+							if ((helper.m_SetProgressorCaptionDelegate != null) && helper.m_SetProgressorCaptionDelegate.Equals(value))
 							{
 								// The entry leaves the list before Unadvise runs. If Unadvise
 								// throws, the list is already updated and the exception reaches
@@ -205,7 +205,7 @@ namespace MidaRa
 						while (true)
 						{
 							IFBEditorEvents_SinkHelper helper = (IFBEditorEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-							if ((helper.m_GetProgressorCaptionDelegate != null) && ((Delegate)helper.m_GetProgressorCaptionDelegate).Equals(value))
+							if ((helper.m_GetProgressorCaptionDelegate != null) && helper.m_GetProgressorCaptionDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(index);
 								this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -277,7 +277,7 @@ namespace MidaRa
 						while (true)
 						{
 							IFBEditorEvents_SinkHelper helper = (IFBEditorEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-							if ((helper.m_ProgressorEventDelegate != null) && ((Delegate)helper.m_ProgressorEventDelegate).Equals(value))
+							if ((helper.m_ProgressorEventDelegate != null) && helper.m_ProgressorEventDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(index);
 								this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -349,7 +349,7 @@ namespace MidaRa
 						while (true)
 						{
 							IFBEditorEvents_SinkHelper helper = (IFBEditorEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-							if ((helper.m_ShowMessageDelegate != null) && ((Delegate)helper.m_ShowMessageDelegate).Equals(value))
+							if ((helper.m_ShowMessageDelegate != null) && helper.m_ShowMessageDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(index);
 								this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -421,7 +421,7 @@ namespace MidaRa
 						while (true)
 						{
 							IFBEditorEvents_SinkHelper helper = (IFBEditorEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-							if ((helper.m_PlayEventDelegate != null) && ((Delegate)helper.m_PlayEventDelegate).Equals(value))
+							if ((helper.m_PlayEventDelegate != null) && helper.m_PlayEventDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(index);
 								this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -493,7 +493,7 @@ namespace MidaRa
 						while (true)
 						{
 							IFBEditorEvents_SinkHelper helper = (IFBEditorEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-							if ((helper.m_PauseEventDelegate != null) && ((Delegate)helper.m_PauseEventDelegate).Equals(value))
+							if ((helper.m_PauseEventDelegate != null) && helper.m_PauseEventDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(index);
 								this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -565,7 +565,7 @@ namespace MidaRa
 						while (true)
 						{
 							IFBEditorEvents_SinkHelper helper = (IFBEditorEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-							if ((helper.m_OnClickDelegate != null) && ((Delegate)helper.m_OnClickDelegate).Equals(value))
+							if ((helper.m_OnClickDelegate != null) && helper.m_OnClickDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(index);
 								this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -637,7 +637,7 @@ namespace MidaRa
 						while (true)
 						{
 							IFBEditorEvents_SinkHelper helper = (IFBEditorEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-							if ((helper.m_OnMouseDownDelegate != null) && ((Delegate)helper.m_OnMouseDownDelegate).Equals(value))
+							if ((helper.m_OnMouseDownDelegate != null) && helper.m_OnMouseDownDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(index);
 								this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -709,7 +709,7 @@ namespace MidaRa
 						while (true)
 						{
 							IFBEditorEvents_SinkHelper helper = (IFBEditorEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-							if ((helper.m_OnMouseMoveDelegate != null) && ((Delegate)helper.m_OnMouseMoveDelegate).Equals(value))
+							if ((helper.m_OnMouseMoveDelegate != null) && helper.m_OnMouseMoveDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(index);
 								this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -781,7 +781,7 @@ namespace MidaRa
 						while (true)
 						{
 							IFBEditorEvents_SinkHelper helper = (IFBEditorEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-							if ((helper.m_OnMouseUpDelegate != null) && ((Delegate)helper.m_OnMouseUpDelegate).Equals(value))
+							if ((helper.m_OnMouseUpDelegate != null) && helper.m_OnMouseUpDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(index);
 								this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -853,7 +853,7 @@ namespace MidaRa
 						while (true)
 						{
 							IFBEditorEvents_SinkHelper helper = (IFBEditorEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-							if ((helper.m_ShowDialogDelegate != null) && ((Delegate)helper.m_ShowDialogDelegate).Equals(value))
+							if ((helper.m_ShowDialogDelegate != null) && helper.m_ShowDialogDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(index);
 								this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -925,7 +925,7 @@ namespace MidaRa
 						while (true)
 						{
 							IFBEditorEvents_SinkHelper helper = (IFBEditorEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-							if ((helper.m_OnStopDelegate != null) && ((Delegate)helper.m_OnStopDelegate).Equals(value))
+							if ((helper.m_OnStopDelegate != null) && helper.m_OnStopDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(index);
 								this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1005,7 +1005,7 @@ namespace MidaRa
 						while (true)
 						{
 							IFBEditorEvents_SinkHelper helper = (IFBEditorEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-							if ((helper.m_ProgressorEventExDelegate != null) && ((Delegate)helper.m_ProgressorEventExDelegate).Equals(value))
+							if ((helper.m_ProgressorEventExDelegate != null) && helper.m_ProgressorEventExDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(index);
 								this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1093,11 +1093,11 @@ namespace MidaRa
 	public class FBBitmapPropertiesClass : IFBBitmapProperties, FBBitmapProperties
 	{
 		/// <summary>
-		/// TypeLibFunc 0x41 is FRestricted (0x1) plus FHidden (0x40), so this member is kept out of
+		/// TypeLibFunc FRestricted plus FHidden keeps this member out of
 		/// browsers and out of late-bound scripting. The same 32-bit pointer limit applies as in
 		/// the export class.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.InternalCall), DispId(18), TypeLibFunc(0x41)]
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(18), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		public virtual extern void GetObjectPointer([In, Out] ref int ppointer);
 	}
 

@@ -5,10 +5,10 @@ namespace MidaRa
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Source (outgoing) interface the editor calls back into; InterfaceType 2 makes it
+    /// Source (outgoing) interface the editor calls back into; InterfaceIsIDispatch makes it
     /// dispatch-only, so each call is matched by DispId, not by its place in the declaration.
     /// </summary>
-    [ComImport, Guid("F5BA5D7F-C366-4096-98E0-27FAD1946683"), InterfaceType((short) 2), TypeLibType(0x1000)]
+    [ComImport, Guid("F5BA5D7F-C366-4096-98E0-27FAD1946683"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IFBEditorEvents
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -95,46 +95,46 @@ namespace MidaRa
     /// Parameter objects for each export target expose only GetObjectPointer here; the settings are
     /// reached through the pointer it hands back.
     /// </summary>
-    [ComImport, Guid("1DE7EB90-0C5E-4885-8093-6A03FA70AFF5"), TypeLibType(0x1040)]
+    [ComImport, Guid("1DE7EB90-0C5E-4885-8093-6A03FA70AFF5"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IFBExportToAVIParams
     {
         /// <summary>
         /// The pointer travels as a 32-bit int, so it holds a full address only in a 32-bit
         /// process.
         /// </summary>
-        [DispId(0x12), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x41)]
+        [DispId(0x12), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         void GetObjectPointer([In, Out] ref int ppointer);
     }
 
-    [ComImport, Guid("42C93186-EB47-4721-8E52-0CCAB7A227E3"), TypeLibType(0x1040)]
+    [ComImport, Guid("42C93186-EB47-4721-8E52-0CCAB7A227E3"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IFBExportToEXEParams
     {
-        [DispId(0x15), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x41)]
+        [DispId(0x15), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         void GetObjectPointer(out int pointer);
     }
 
-    [ComImport, TypeLibType(0x1040), Guid("16C6DC5E-8839-4AE5-8EE8-7F17C5BB8CFC")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("16C6DC5E-8839-4AE5-8EE8-7F17C5BB8CFC")]
     public interface IFBExportToFLVParams
     {
-        [DispId(1), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x41)]
+        [DispId(1), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         void GetObjectPointer(out int pointer);
     }
 
     /// <summary>
-    /// InterfaceType 1 makes this vtable-only (IUnknown); calls go by slot order, so the member
+    /// InterfaceIsIUnknown makes this vtable-only; calls go by slot order, so the member
     /// order must match the component's layout, and DispId is not used.
     /// </summary>
-    [Guid("79BE2D87-E5FA-47C6-AE1F-532023F43305"), ComImport, TypeLibType(0x100), InterfaceType(1)]
+    [Guid("79BE2D87-E5FA-47C6-AE1F-532023F43305"), ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IFBExportToGIFParams
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         void GetObjectPointer([In, Out] ref int ppointer);
     }
 
-    [ComImport, Guid("35A0A561-53F5-49F7-8074-227722BFA69D"), TypeLibType(0x1040)]
+    [ComImport, Guid("35A0A561-53F5-49F7-8074-227722BFA69D"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IFBExportToMP4Params
     {
-        [DispId(0x12), TypeLibFunc(0x41), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x12), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void GetObjectPointer([In, Out] ref int ppointer);
         /// <summary>
         /// Asks whether the given H.264 encoder type can be used, so the caller can check before
@@ -144,35 +144,35 @@ namespace MidaRa
         bool CanUseH264Encoder([In] int encoder_type);
     }
 
-    [ComImport, Guid("9D06B196-9E39-4727-94A6-3D989A9D2A9E"), TypeLibType(0x1040)]
+    [ComImport, Guid("9D06B196-9E39-4727-94A6-3D989A9D2A9E"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IFBExportToQuickTimeParams
     {
         [DispId(0x1c), MethodImpl(MethodImplOptions.InternalCall)]
         void GetObjectPointer([In, Out] ref int ppointer);
     }
 
-    [ComImport, TypeLibType(0x1040), Guid("1D3E4510-161B-4957-8D95-2885BD67293C")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("1D3E4510-161B-4957-8D95-2885BD67293C")]
     public interface IFBExportToSWFParams
     {
-        [TypeLibFunc(0x41), DispId(0x22), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(0x22), MethodImpl(MethodImplOptions.InternalCall)]
         void GetObjectPointer([In, Out] ref int ppointer);
     }
 
-    [TypeLibType(0x1040), ComImport, Guid("7B30DF3A-73FE-432A-80DA-7BDB4FD19FF7")]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), ComImport, Guid("7B30DF3A-73FE-432A-80DA-7BDB4FD19FF7")]
     public interface IFBExportToWMVParams
     {
-        [DispId(20), TypeLibFunc(0x41), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(20), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void GetObjectPointer([In, Out] ref int ppointer);
     }
 
-    [ComImport, Guid("2A7C9AFC-F237-4445-9CC7-72BB43C289D5"), TypeLibType(0x1040)]
+    [ComImport, Guid("2A7C9AFC-F237-4445-9CC7-72BB43C289D5"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IFBExportToiPODParams
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
         void GetObjectPointer(out int ppointer);
     }
 
-    [ComImport, Guid("9314C20B-9F72-4947-AB7F-0CBDB106EE96"), TypeLibType(0x1040)]
+    [ComImport, Guid("9314C20B-9F72-4947-AB7F-0CBDB106EE96"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IFBFrameProperties
     {
         [DispId(8), MethodImpl(MethodImplOptions.InternalCall)]
@@ -183,7 +183,7 @@ namespace MidaRa
     /// ComConversionLoss marks that some of the type library's signatures could not be expressed
     /// exactly in this managed form.
     /// </summary>
-    [TypeLibType(0x1040), ComConversionLoss, ComImport, Guid("54B4A023-C9D8-4046-A8E5-09823319B8AB")]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), ComConversionLoss, ComImport, Guid("54B4A023-C9D8-4046-A8E5-09823319B8AB")]
     public interface IFBFrames
     {
         /// <summary>
@@ -248,7 +248,7 @@ namespace MidaRa
         FBHighlights GetHighlights([In] int framenum);
     }
 
-    [TypeLibType(0x1040), Guid("78A9D5F2-0422-4579-B4DB-182868D32707"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("78A9D5F2-0422-4579-B4DB-182868D32707"), ComImport]
     public interface IFBGDIBitmap
     {
         [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
@@ -273,7 +273,7 @@ namespace MidaRa
         int CopyToContext([In] int GDIContext, [In] int CopyPositionX, [In] int CopyPositionY, [In] int CopyWidth, [In] int CopyHeight, [In] int CopyFromPositionX, [In] int CopyFromPositionY);
     }
 
-    [ComImport, TypeLibType(0x100), Guid("4B63CF41-EEF3-4C70-9C5C-79772163A9DE"), InterfaceType(1)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation), Guid("4B63CF41-EEF3-4C70-9C5C-79772163A9DE"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IFBHighlightProperties
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -284,7 +284,7 @@ namespace MidaRa
     /// Vtable-only interface, so member order is binding. Each highlight can be addressed by index
     /// or by ID; GetID maps index to ID, and IDExists checks an ID before the ByID calls are used.
     /// </summary>
-    [Guid("F6A2F953-DE45-4A2A-8B29-F811C52B2CAC"), TypeLibType(0x100), InterfaceType(1), ComImport]
+    [Guid("F6A2F953-DE45-4A2A-8B29-F811C52B2CAC"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), ComImport]
     public interface IFBHighlights
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -313,17 +313,17 @@ namespace MidaRa
         bool DeleteByID([In] int id);
     }
 
-    [ComImport, TypeLibType(0x100), InterfaceType(1), Guid("2095E2BE-F7EC-474F-BA40-249CEFD7E1BB")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("2095E2BE-F7EC-474F-BA40-249CEFD7E1BB")]
     public interface IFBInsertVideoFileParameters
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         void GetObjectPointer([In, Out] ref int ppointer);
     }
 
-    [TypeLibType(0x1040), ComImport, Guid("9BC8A289-33B3-4846-B2C0-F58CE168DBD4")]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), ComImport, Guid("9BC8A289-33B3-4846-B2C0-F58CE168DBD4")]
     public interface IFBMarkerProperties
     {
-        [DispId(6), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x41)]
+        [DispId(6), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         void GetObjectPointer([In, Out] ref int ppointer);
     }
 }

@@ -10,7 +10,7 @@ namespace PowerPointExport
     /// while the registered component keeps them. Member order is the vtable order and must stay as
     /// declared.
     /// </summary>
-    [Guid("5ABB868A-7BC1-46FD-84C2-6EEDDB023CF9"), TypeLibType(0x10d0)]
+    [Guid("5ABB868A-7BC1-46FD-84C2-6EEDDB023CF9"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     [ComImport]
     public interface _cUnzip
     {

@@ -9,7 +9,7 @@ namespace PowerPointExport
     /// The COM runtime builds this class from the registered component with this GUID. The extern
     /// members have no managed body, and every call passes through to the component.
     /// </summary>
-    [Guid("6B841625-C801-4200-A689-C0245F1A4FB5"), TypeLibType((short) 2), ClassInterface((short) 0)]
+    [Guid("6B841625-C801-4200-A689-C0245F1A4FB5"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class cProjectFileHandlerClass : _cProjectFileHandler, cProjectFileHandler
     {

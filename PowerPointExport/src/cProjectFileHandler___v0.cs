@@ -9,7 +9,7 @@ namespace PowerPointExport
     /// This interface repeats the members of the class with the same DispIds. A call through it
     /// goes to the same component method only while those ids match.
     /// </summary>
-    [TypeLibType((short) 0x10), Guid("6DE39AD4-DCBE-41AC-9FB7-A50F663991B5")]
+    [TypeLibType(TypeLibTypeFlags.FHidden), Guid("6DE39AD4-DCBE-41AC-9FB7-A50F663991B5")]
     [ComImport]
     public interface cProjectFileHandler___v0
     {

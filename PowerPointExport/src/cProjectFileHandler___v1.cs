@@ -9,7 +9,7 @@ namespace PowerPointExport
     /// This interface has the same members and DispIds as cProjectFileHandler___v0 but its own
     /// GUID. COM looks it up by that GUID alone, so the two are not interchangeable.
     /// </summary>
-    [Guid("8982A367-8D98-4BD8-B1B4-78FD28A04D06"), TypeLibType((short) 0x10)]
+    [Guid("8982A367-8D98-4BD8-B1B4-78FD28A04D06"), TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComImport]
     public interface cProjectFileHandler___v1
     {

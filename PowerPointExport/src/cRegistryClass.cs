@@ -9,7 +9,7 @@ namespace PowerPointExport
     /// The class is created from the component registered under this GUID. Every member forwards to
     /// it by DispId.
     /// </summary>
-    [Guid("8E2D5836-9711-44BA-B554-EB9E54947993"), ClassInterface((short) 0), TypeLibType((short) 2)]
+    [Guid("8E2D5836-9711-44BA-B554-EB9E54947993"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     public class cRegistryClass : _cRegistry, cRegistry
     {

@@ -9,7 +9,7 @@ namespace PowerPointExport
     /// ComSourceInterfaces names the event interface with a double-null ending, which is the format
     /// that attribute expects. Events are raised through __cUnzip_Event.
     /// </summary>
-    [Guid("8224811C-8C14-4F26-B334-6086073DE7CA"), ClassInterface((short) 0), ComSourceInterfaces("PowerPointExport.__cUnzip\0\0"), TypeLibType((short) 2)]
+    [Guid("8224811C-8C14-4F26-B334-6086073DE7CA"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("PowerPointExport.__cUnzip\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     public class cUnzipClass : _cUnzip, cUnzip, __cUnzip_Event
     {
