@@ -7,6 +7,12 @@ namespace Zaldaren.Presenter.Common
     /// at compile time, so changing a value here takes effect elsewhere only after those assemblies
     /// are rebuilt.
     /// </summary>
+    /// <remarks>
+    /// The entries are mostly alphabetical, but some are out of order, for example Number
+    /// before Nodes. Order has no effect, so place new entries wherever they are easiest to
+    /// find. Check for an existing value first, because two constants with the same string give
+    /// no compile error.
+    /// </remarks>
     public static class PropertyName
     {
         public const string Accelerate = "Accelerate";
@@ -258,12 +264,6 @@ namespace Zaldaren.Presenter.Common
         public const string SlideShowSettings = "SlideShowSettings";
         public const string SlideShowTransition = "SlideShowTransition";
         public const string SlideWidth = "SlideWidth";
-        /// <summary>
-        /// The entries are mostly alphabetical, but some are out of order, for example Number
-        /// before Nodes. Order has no effect, so place new entries wherever they are easiest to
-        /// find. Check for an existing value first, because two constants with the same string give
-        /// no compile error.
-        /// </summary>
         public const string SmallCaps = "SmallCaps";
         public const string SmartArt = "SmartArt";
         public const string SmoothEnd = "SmoothEnd";

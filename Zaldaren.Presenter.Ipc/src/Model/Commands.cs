@@ -4,14 +4,14 @@ namespace Zaldaren.Presenter.Ipc.Model
     /// Command names sent as message identifiers; each value must match the name expected on the
     /// receiving side exactly, since a renamed string silently stops matching.
     /// </summary>
+    /// <remarks>
+    /// These fields are static but not readonly, so any code in the assembly can reassign a
+    /// command name at run time.
+    /// </remarks>
     internal static class Commands
     {
         #region Import
 
-        /// <summary>
-        /// These fields are static but not readonly, so any code in the assembly can reassign a
-        /// command name at run time.
-        /// </summary>
         internal static string UpdateImportInformation = "UpdateImportInformation";
 
         #endregion
